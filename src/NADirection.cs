@@ -1,0 +1,9 @@
+/*
+ * Measurement direction, either forward (0) or reverse (1).
+ */
+namespace GallaRel {
+	public enum NADirection {
+		naForward,
+		naReverse
+	}
+}
