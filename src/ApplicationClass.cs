@@ -141,6 +141,14 @@ namespace GallaRel
         public virtual extern void SaveCitiDataData([MarshalAs(UnmanagedType.BStr)] string bstrFile);
         [DispId(0x4b)]
         public virtual extern void SaveCitiFormattedData([MarshalAs(UnmanagedType.BStr)] string bstrFile);
+        public virtual extern event _INetworkAnalyzerEvents_OnSystemEventEventHandler OnSystemEvent;
+        public virtual extern event _INetworkAnalyzerEvents_OnDisplayEventEventHandler OnDisplayEvent;
+        public virtual extern event _INetworkAnalyzerEvents_OnUserEventEventHandler OnUserEvent;
+        public virtual extern event _INetworkAnalyzerEvents_OnCalEventEventHandler OnCalEvent;
+        public virtual extern event _INetworkAnalyzerEvents_OnHardwareEventEventHandler OnHardwareEvent;
+        public virtual extern event _INetworkAnalyzerEvents_OnChannelEventEventHandler OnChannelEvent;
+        public virtual extern event _INetworkAnalyzerEvents_OnMeasurementEventEventHandler OnMeasurementEvent;
+        public virtual extern event _INetworkAnalyzerEvents_OnSCPIEventEventHandler OnSCPIEvent;
         /// <summary>
         /// Explicit implementations for IApplication. They repeat the public members so that a call
         /// through the interface reaches the same COM slot. The signatures, including parameter
