@@ -26,8 +26,8 @@ public class AnalyzerStandIn : RealProxy, IRemotingTypeInfo
 
     public AnalyzerStandIn() : base(typeof(MarshalByRefObject)) { }
 
-    /// <summary>What a real program gets from new Application().</summary>
-    public Application Application { get { return (Application)GetTransparentProxy(); } }
+    /// <summary>The server object, what a real program gets from new Application().</summary>
+    public object Server { get { return GetTransparentProxy(); } }
 
     public string TypeName { get; set; }
     public bool CanCastTo(Type fromType, object o) { return fromType.IsInterface; }

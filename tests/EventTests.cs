@@ -16,7 +16,7 @@ public class EventTests
 
     public EventTests()
     {
-        events = (_INetworkAnalyzerEvents_Event)analyzer.Application;
+        events = (_INetworkAnalyzerEvents_Event)analyzer.Server;
         onMeasurement = (id, param1) => seen.Add("measurement " + id + " " + param1);
         onSystem = id => seen.Add("system " + id);
     }

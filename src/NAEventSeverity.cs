@@ -1,0 +1,7 @@
+/*
+ * Event severity passed to AllowEventSeverity; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NAEventSeverity {
+	}
+}

@@ -1,0 +1,7 @@
+/*
+ * Extraction tone mode; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NAExtractionToneMode {
+	}
+}

@@ -1,0 +1,7 @@
+/*
+ * GPIB mode of the application; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NAGPIBMode {
+	}
+}

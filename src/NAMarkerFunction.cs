@@ -1,0 +1,7 @@
+/*
+ * Marker search function; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NAMarkerFunction {
+	}
+}

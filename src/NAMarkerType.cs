@@ -1,0 +1,7 @@
+/*
+ * Marker type; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NAMarkerType {
+	}
+}

@@ -1,0 +1,7 @@
+/*
+ * Trace math operation; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NAMathOperation {
+	}
+}

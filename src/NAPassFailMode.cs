@@ -1,0 +1,7 @@
+/*
+ * Pass/fail output mode; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NAPassFailMode {
+	}
+}

@@ -1,0 +1,7 @@
+/*
+ * Device that acquires power readings; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NAPowerAcquisitionDevice {
+	}
+}

@@ -1,0 +1,7 @@
+/*
+ * Spectrum-analysis DC source sweep-first dimension; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NASADCSweepFirstTypes {
+	}
+}

@@ -1,0 +1,7 @@
+/*
+ * Spectrum-analysis DFT size mode; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NASADFTSizeMode {
+	}
+}

@@ -1,0 +1,7 @@
+/*
+ * Spectrum-analysis data type; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NASADataType {
+	}
+}

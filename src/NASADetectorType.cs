@@ -1,0 +1,7 @@
+/*
+ * Spectrum-analysis detector function; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NASADetectorType {
+	}
+}

@@ -1,0 +1,7 @@
+/*
+ * Per-port source mode; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NASourcePortMode {
+	}
+}

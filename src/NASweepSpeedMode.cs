@@ -1,0 +1,7 @@
+/*
+ * Sweep speed mode; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NASweepSpeedMode {
+	}
+}

@@ -1,0 +1,7 @@
+/*
+ * Channel sweep type; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NASweepTypes {
+	}
+}

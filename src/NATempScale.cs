@@ -1,0 +1,7 @@
+/*
+ * Temperature scale of the receiver temperature; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NATempScale {
+	}
+}

@@ -1,0 +1,7 @@
+/*
+ * Toolbar shown or hidden by ShowToolbar; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NAToolbarType {
+	}
+}

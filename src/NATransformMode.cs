@@ -1,0 +1,7 @@
+/*
+ * Transform mode; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NATransformMode {
+	}
+}

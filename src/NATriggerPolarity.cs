@@ -1,0 +1,7 @@
+/*
+ * Trigger input polarity; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NATriggerPolarity {
+	}
+}

@@ -1,0 +1,7 @@
+/*
+ * Trigger input signal type; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NATriggerSignalType {
+	}
+}

@@ -1,0 +1,7 @@
+/*
+ * Measurement view; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NAView {
+	}
+}

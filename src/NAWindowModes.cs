@@ -1,0 +1,7 @@
+/*
+ * Window arrangement mode; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum NAWindowModes {
+	}
+}

@@ -1,0 +1,7 @@
+/*
+ * Power range type; no member is named by the callers.
+ */
+namespace GallaRel {
+	public enum PowerRangeType {
+	}
+}
