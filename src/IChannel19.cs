@@ -30,28 +30,28 @@ namespace GallaRel
         /// property. Late-bound callers find it only by that number, so the three ids must agree.
         /// </summary>
         [DispId(1)]
-        double StartFrequency { [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(1), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        double StartFrequency { [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(2)]
-        double StopFrequency { [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(2), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        double StopFrequency { [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(3)]
-        double centerFrequency { [DispId(3), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(3), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        double centerFrequency { [DispId(3), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(3), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(4)]
-        double FrequencySpan { [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(4), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        double FrequencySpan { [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(5)]
-        double CWFrequency { [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(5), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        double CWFrequency { [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(6)]
-        double StartPower { [DispId(6), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(6), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        double StartPower { [DispId(6), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(6), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(7)]
-        double StopPower { [DispId(7), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(7), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        double StopPower { [DispId(7), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(7), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(8)]
-        double IFBandwidth { [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(8), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        double IFBandwidth { [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         /// <summary>
         /// pVal is passed by reference in both directions. The caller's current value goes to the
@@ -65,7 +65,7 @@ namespace GallaRel
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
         void Preset();
         [DispId(12)]
-        int NumberOfPoints { [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(12), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        int NumberOfPoints { [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         /// <summary>
         /// This property has only a getter, so assigning channelNumber does not compile.
@@ -74,16 +74,16 @@ namespace GallaRel
         int channelNumber { [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [DispId(14)]
-        NASweepTypes SweepType { [DispId(14), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(14), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        NASweepTypes SweepType { [DispId(14), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(14), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(15)]
-        NASweepGenerationModes SweepGenerationMode { [DispId(15), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(15), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        NASweepGenerationModes SweepGenerationMode { [DispId(15), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(15), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x10)]
-        double SweepTime { [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(0x10), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        double SweepTime { [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x12)]
-        double DwellTime { [DispId(0x12), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(0x12), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        double DwellTime { [DispId(0x12), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x12), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         /// <summary>
         /// C# allows only one indexer per type, so the per-port attenuator mode at DispId 20
@@ -92,7 +92,7 @@ namespace GallaRel
         /// per-port values use explicit get_/set_ pairs instead.
         /// </summary>
         [DispId(20), IndexerName("AttenuatorMode")]
-        NAModes this[[In] int port] { [DispId(20), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(20), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        NAModes this[[In] int port] { [DispId(20), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(20), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         /// <summary>
         /// get_Attenuator and set_Attenuator share DispId 0x15 because they are the get and put
@@ -105,23 +105,23 @@ namespace GallaRel
         [DispId(0x15), MethodImpl(MethodImplOptions.InternalCall)]
         void set_Attenuator([In] int port, [In] double pVal);
         [DispId(0x19)]
-        double PowerSlope { [DispId(0x19), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(0x19), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        double PowerSlope { [DispId(0x19), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x19), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x1b)]
-        NAStates CouplePorts { [DispId(0x1b), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(0x1b), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        NAStates CouplePorts { [DispId(0x1b), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x1b), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x1d), MethodImpl(MethodImplOptions.InternalCall)]
         double get_TestPortPower([In] int port);
         [DispId(0x1d), MethodImpl(MethodImplOptions.InternalCall)]
         void set_TestPortPower([In] int port, [In] double pVal);
         [DispId(30)]
-        NATriggerMode TriggerMode { [DispId(30), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(30), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        NATriggerMode TriggerMode { [DispId(30), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(30), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x1f)]
-        int AveragingFactor { [DispId(0x1f), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(0x1f), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        int AveragingFactor { [DispId(0x1f), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x1f), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x20)]
-        bool Averaging { [DispId(0x20), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(0x20), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        bool Averaging { [DispId(0x20), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x20), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x21), MethodImpl(MethodImplOptions.InternalCall)]
         void AveragingRestart();
@@ -176,7 +176,7 @@ namespace GallaRel
         /// The result arrives as a VARIANT converted to object. The caller must check or cast its
         /// runtime type before use.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.Struct), DispId(0x2d), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x2d), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)]
         object GetXAxisValues();
         [DispId(0x2e)]
         IApplication Parent { [DispId(0x2e), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
@@ -186,7 +186,7 @@ namespace GallaRel
         [DispId(0x2f), MethodImpl(MethodImplOptions.InternalCall)]
         void set_ReceiverAttenuator([In] int lPort, [In] double pVal);
         [DispId(0x30)]
-        bool AlternateSweep { [DispId(0x30), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(0x30), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        bool AlternateSweep { [DispId(0x30), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x30), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         /// <summary>
         /// The string is marshaled as a BSTR that the interop layer allocates and frees around the
@@ -203,7 +203,7 @@ namespace GallaRel
         /// marshaled as a SAFEARRAY inside it, and getSourcePowerCalData returns whatever the
         /// VARIANT holds as object.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.Struct), DispId(0x33), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x33), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)]
         object getSourcePowerCalData([In] int SourcePort);
         [DispId(0x34), MethodImpl(MethodImplOptions.InternalCall)]
         void putSourcePowerCalData([In] int SourcePort, [In, MarshalAs(UnmanagedType.Struct)] object varData);
@@ -218,25 +218,25 @@ namespace GallaRel
         [DispId(0x3e7), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
         void Init([In] int lChannelNum);
         [DispId(0x36)]
-        NAStates FrequencyOffsetState { [DispId(0x36), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(0x36), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        NAStates FrequencyOffsetState { [DispId(0x36), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x36), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x37)]
-        double FrequencyOffsetFrequency { [DispId(0x37), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(0x37), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        double FrequencyOffsetFrequency { [DispId(0x37), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x37), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x38)]
-        double FrequencyOffsetMultiplier { [DispId(0x38), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(0x38), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        double FrequencyOffsetMultiplier { [DispId(0x38), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x38), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x39)]
-        double FrequencyOffsetDivisor { [DispId(0x39), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(0x39), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        double FrequencyOffsetDivisor { [DispId(0x39), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x39), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x3a)]
-        NAStates FrequencyOffsetCWOverride { [DispId(0x3a), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(0x3a), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        NAStates FrequencyOffsetCWOverride { [DispId(0x3a), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x3a), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x3b)]
-        NAInputPath R1InputPath { [DispId(0x3b), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(0x3b), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        NAInputPath R1InputPath { [DispId(0x3b), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x3b), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(60)]
-        NAStates XAxisPointSpacing { [DispId(60), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(60), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        NAStates XAxisPointSpacing { [DispId(60), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(60), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         /// <summary>
         /// The argument is the number of the target channel, a plain int passed by value.
@@ -255,13 +255,13 @@ namespace GallaRel
         [DispId(0x41), MethodImpl(MethodImplOptions.InternalCall)]
         int GetNumberOfGroups();
         [DispId(0x42)]
-        NAStates ReduceIFBandwidth { [DispId(0x42), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(0x42), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        NAStates ReduceIFBandwidth { [DispId(0x42), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x42), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         /// <summary>
         /// These extend getSourcePowerCalData and putSourcePowerCalData with a buffer selector
         /// placed before the port. The data still travels as a VARIANT.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.Struct), DispId(0x43), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x43), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)]
         object getSourcePowerCalDataEx([In] NASourcePowerCalBuffer BufSelect, [In] int SourcePort);
         [DispId(0x44), MethodImpl(MethodImplOptions.InternalCall)]
         void putSourcePowerCalDataEx([In] NASourcePowerCalBuffer BufSelect, [In] int SourcePort, [In, MarshalAs(UnmanagedType.Struct)] object varData);
@@ -270,10 +270,10 @@ namespace GallaRel
         [DispId(0x45), MethodImpl(MethodImplOptions.InternalCall)]
         void set_SourcePowerCalPowerOffset([In] int SourcePort, [In] double pVal);
         [DispId(70)]
-        bool CoupleChannelParams { [DispId(70), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(70), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        bool CoupleChannelParams { [DispId(70), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(70), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x47)]
-        double ExternalTriggerDelay { [DispId(0x47), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(0x47), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        double ExternalTriggerDelay { [DispId(0x47), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x47), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x48)]
         IFixturing Fixturing { [DispId(0x48), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
@@ -286,7 +286,7 @@ namespace GallaRel
         /// GetErrorCorrection at DispId 0x4c is a separate method with its own DispId.
         /// </summary>
         [DispId(0x4a)]
-        bool ErrorCorrection { [param: In, DispId(0x4a), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        bool ErrorCorrection { [DispId(0x4a), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x4b)]
         ICalSet CalSet { [DispId(0x4b), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
@@ -326,7 +326,7 @@ namespace GallaRel
         ISignalProcessingModuleFour SignalProcessingModuleFour { [DispId(0x53), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [DispId(0x54)]
-        string Title { [DispId(0x54), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr), DispId(0x54), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        string Title { [DispId(0x54), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x54), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(0x56), MethodImpl(MethodImplOptions.InternalCall)]
         void ApplySourcePowerCalibrationTo([In] int fromPort, [In] int toChannel, [In] int toPort);
@@ -335,7 +335,7 @@ namespace GallaRel
         /// late-bound, for example through dynamic or reflection.
         /// </summary>
         [DispId(0x57)]
-        object CustomChannelConfiguration { [return: MarshalAs(UnmanagedType.IDispatch), DispId(0x57), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        object CustomChannelConfiguration { [DispId(0x57), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
 
         [DispId(0x58)]
         int SourcePortCount { [DispId(0x58), MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -362,19 +362,19 @@ namespace GallaRel
         [DispId(0x5c), MethodImpl(MethodImplOptions.InternalCall)]
         void set_StopPowerEx([In] int port, [In] double pVal);
         [DispId(0x5d)]
-        NASweepSpeedMode SweepSpeedMode { [DispId(0x5d), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(0x5d), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        NASweepSpeedMode SweepSpeedMode { [DispId(0x5d), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x5d), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x5e)]
         string MeasurementClass { [DispId(0x5e), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
         [DispId(0x5f)]
-        NAAverageMode AverageMode { [DispId(0x5f), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(0x5f), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        NAAverageMode AverageMode { [DispId(0x5f), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x5f), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x60)]
-        bool PointSweepState { [DispId(0x60), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(0x60), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        bool PointSweepState { [DispId(0x60), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x60), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x61)]
-        int FastCWPointCount { [DispId(0x61), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(0x61), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        int FastCWPointCount { [DispId(0x61), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x61), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         /// <summary>
         /// This settings object and the receiver-leveling one are fetched by method calls rather
@@ -382,13 +382,13 @@ namespace GallaRel
         /// </summary>
         [DispId(0x62), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
         IConverter GetConverter();
-        [return: MarshalAs(UnmanagedType.Interface), DispId(0x63), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x63), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
         IRxLevelingConfiguration GetRxLevelingConfiguration();
         [DispId(100)]
-        bool PowerSlopeState { [DispId(100), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(100), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        bool PowerSlopeState { [DispId(100), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(100), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         [DispId(0x65)]
-        double SweepDelay { [DispId(0x65), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, DispId(0x65), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        double SweepDelay { [DispId(0x65), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x65), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         /// <summary>
         /// IsBlocked, like IsContinuous and IsHold, is read-only. Its value comes from the COM
