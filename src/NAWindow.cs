@@ -1,10 +1,12 @@
 namespace GallaRel
 {
     /// <summary>
-    /// Window object returned as the active window and as a measurement's window. No file calls a
-    /// member on it and no file gives its Guid, so it is declared empty.
+    /// Window object returned as the active window and as a measurement's window: INAWindow under its
+    /// Guid. No file declares a coclass for it.
     /// </summary>
-    public interface NAWindow
+    [System.Runtime.InteropServices.GuidAttribute("1649C329-284A-11D3-A44D-0010A4FEC852")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface NAWindow : INAWindow
     {
     }
 }

@@ -1,10 +1,13 @@
 namespace GallaRel
 {
     /// <summary>
-    /// Window collection returned by the application. No file calls a member on it and no file
-    /// gives its Guid, so it is declared empty.
+    /// Window collection returned by the application: INAWindows under its Guid. No file declares a
+    /// coclass for it.
     /// </summary>
-    public interface NAWindows
+    [System.Reflection.DefaultMemberAttribute("Item")]
+    [System.Runtime.InteropServices.GuidAttribute("7407CD41-286A-11D3-A44D-0010A4FEC852")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface NAWindows : INAWindows
     {
     }
 }

@@ -1,10 +1,13 @@
 namespace GallaRel
 {
     /// <summary>
-    /// Power loss segment collection returned by ISourcePowerCalibrator2.PowerLossSegments. No file
-    /// gives its interface ID or calls a member on it.
+    /// Power loss segment collection returned by ISourcePowerCalibrator2.PowerLossSegments:
+    /// IPowerLossSegments under its Guid. No file declares a coclass for it.
     /// </summary>
-    public interface PowerLossSegments
+    [System.Reflection.DefaultMemberAttribute("Item")]
+    [System.Runtime.InteropServices.GuidAttribute("1EBD5330-B6A9-11D5-A56A-0010B509531C")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface PowerLossSegments : IPowerLossSegments
     {
     }
 }

@@ -1,10 +1,12 @@
 namespace GallaRel
 {
     /// <summary>
-    /// Trace of a measurement, as returned by IMeasurement.Trace. No file declares a coclass or an
-    /// interface ID for it and no file calls a member on it, so it is an empty plain interface.
+    /// Trace of a measurement, as returned by IMeasurement.Trace: ITrace under its Guid. No file
+    /// declares a coclass for it.
     /// </summary>
-    public interface Trace
+    [System.Runtime.InteropServices.GuidAttribute("251E2B5B-90B3-11D3-B43D-001083344685")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface Trace : ITrace
     {
     }
 }

@@ -36,6 +36,18 @@ public class CoClassTests
             Assert.True(face.IsAssignableFrom(coClass), coClass + " does not implement " + face);
     }
 
+    [Theory]
+    [InlineData(typeof(NAWindow), typeof(INAWindow))]
+    [InlineData(typeof(NAWindows), typeof(INAWindows))]
+    [InlineData(typeof(Trace), typeof(ITrace))]
+    [InlineData(typeof(PowerSensors), typeof(IPowerSensors))]
+    [InlineData(typeof(PowerLossSegments), typeof(IPowerLossSegments))]
+    public void AReturnedObjectTypeIsItsInterfaceUnderThatInterfacesGuid(Type returned, Type face)
+    {
+        Assert.True(face.IsAssignableFrom(returned) && returned.IsImport, returned + " is not an imported " + face);
+        Assert.Equal(face.GUID, returned.GUID);
+    }
+
     static int? DispId(MemberInfo member)
     {
         var id = (DispIdAttribute)Attribute.GetCustomAttribute(member, typeof(DispIdAttribute));
