@@ -261,6 +261,18 @@ namespace GallaRel
     public interface IIFConfiguration2 : IIFConfiguration
     {
         
+        [IndexerName("IFGainMode")]
+        [DispId(1)]
+        NAModes this[[In()] [MarshalAs(UnmanagedType.BStr)] string IDString] {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(1)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(1)]
+            [param: In()]
+            set;
+        }
+        
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int get_IFGainLevel([In()] [MarshalAs(UnmanagedType.BStr)] string IDString);

@@ -32,8 +32,9 @@ namespace GallaRel
         public virtual extern void set_IFSourcePath([In, MarshalAs(UnmanagedType.BStr)] string IDString, [In, MarshalAs(UnmanagedType.I4)] NAIFSourcePath IFSourcePath);
         /// <summary>
         /// Explicit implementation, so this indexer is reachable only through an IIFConfiguration
-        /// reference, not through the class.
+        /// or IIFConfiguration2 reference, not through the class.
         /// </summary>
         extern NAModes IIFConfiguration.this[[In, MarshalAs(UnmanagedType.BStr)] string IDString] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        extern NAModes IIFConfiguration2.this[[In, MarshalAs(UnmanagedType.BStr)] string IDString] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
     }
 }

@@ -69,4 +69,26 @@ public class CoClassTests
                     select coClass.Name + "." + member.Name + ": " + ownId + " in the class, " + faceId + " in " + face.Name;
         Assert.Empty(wrong.Distinct());
     }
+
+    static string Signature(MethodInfo method)
+    {
+        return method.Name + "(" + string.Join(",", method.GetParameters().Select(p => p.ParameterType)) + ")";
+    }
+
+    [Fact]
+    public void AnImportedInterfaceDeclaresItsImportedBasesMembersFirstInTheirOrder()
+    {
+        // A derived interface's vtable holds only the members it declares itself, so they must
+        // begin with every member of each imported base, in the base's order.
+        var wrong = from face in types
+                    where face.IsInterface && face.IsImport
+                    let own = face.GetMethods().Select(Signature).ToList()
+                    where own.Count > 0
+                    from baseFace in face.GetInterfaces()
+                    where baseFace.IsImport && baseFace.Assembly == face.Assembly
+                    let inherited = baseFace.GetMethods().Select(Signature).ToList()
+                    where !own.Take(inherited.Count).SequenceEqual(inherited)
+                    select face.Name + " : " + baseFace.Name;
+        Assert.Empty(wrong);
+    }
 }
