@@ -173,7 +173,7 @@ namespace GallaRel {
 			try {
 				// This is the count before removal, taken across every event kind, not just system
 				// events.
-				int	tmp1 = m_aEventSinkHelpers.Count;
+				int	tmp1 = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int count = tmp1;
 				int	tmp4 = 0;
 				int i = tmp4;
@@ -231,7 +231,7 @@ namespace GallaRel {
 		public void remove_OnDisplayEvent(_INetworkAnalyzerEvents_OnDisplayEventEventHandler h ){
 			System.Threading.Monitor.Enter(this);
 			try {
-				int	tmp1 = m_aEventSinkHelpers.Count;
+				int	tmp1 = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int count = tmp1;
 				int	tmp4 = 0;
 				int i = tmp4;
@@ -281,7 +281,7 @@ namespace GallaRel {
 		public void remove_OnUserEvent(_INetworkAnalyzerEvents_OnUserEventEventHandler h ){
 			System.Threading.Monitor.Enter(this);
 			try {
-				int	tmp1 = m_aEventSinkHelpers.Count;
+				int	tmp1 = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int count = tmp1;
 				int	tmp4 = 0;
 				int i = tmp4;
@@ -331,7 +331,7 @@ namespace GallaRel {
 		public void remove_OnCalEvent(_INetworkAnalyzerEvents_OnCalEventEventHandler h ){
 			System.Threading.Monitor.Enter(this);
 			try {
-				int	tmp1 = m_aEventSinkHelpers.Count;
+				int	tmp1 = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int count = tmp1;
 				int	tmp4 = 0;
 				int i = tmp4;
@@ -381,7 +381,7 @@ namespace GallaRel {
 		public void remove_OnHardwareEvent(_INetworkAnalyzerEvents_OnHardwareEventEventHandler h ){
 			System.Threading.Monitor.Enter(this);
 			try {
-				int	tmp1 = m_aEventSinkHelpers.Count;
+				int	tmp1 = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int count = tmp1;
 				int	tmp4 = 0;
 				int i = tmp4;
@@ -431,7 +431,7 @@ namespace GallaRel {
 		public void remove_OnChannelEvent(_INetworkAnalyzerEvents_OnChannelEventEventHandler h ){
 			System.Threading.Monitor.Enter(this);
 			try {
-				int	tmp1 = m_aEventSinkHelpers.Count;
+				int	tmp1 = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int count = tmp1;
 				int	tmp4 = 0;
 				int i = tmp4;
@@ -481,7 +481,7 @@ namespace GallaRel {
 		public void remove_OnMeasurementEvent(_INetworkAnalyzerEvents_OnMeasurementEventEventHandler h ){
 			System.Threading.Monitor.Enter(this);
 			try {
-				int	tmp1 = m_aEventSinkHelpers.Count;
+				int	tmp1 = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int count = tmp1;
 				int	tmp4 = 0;
 				int i = tmp4;
@@ -531,7 +531,7 @@ namespace GallaRel {
 		public void remove_OnSCPIEvent(_INetworkAnalyzerEvents_OnSCPIEventEventHandler h ){
 			System.Threading.Monitor.Enter(this);
 			try {
-				int	tmp1 = m_aEventSinkHelpers.Count;
+				int	tmp1 = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int count = tmp1;
 				int	tmp4 = 0;
 				int i = tmp4;

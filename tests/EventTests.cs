@@ -71,4 +71,14 @@ public class EventTests
         RaiseBoth();
         Assert.Equal(new[] { "system naEventID_CAL_REQUIRED" }, seen);
     }
+
+    [Fact]
+    public void DetachingWhenNothingIsAttachedChangesNothing()
+    {
+        events.OnSystemEvent -= onSystem;
+        events.OnMeasurementEvent -= onMeasurement;
+        events.OnSystemEvent += onSystem;
+        RaiseBoth();
+        Assert.Equal(new[] { "system naEventID_CAL_REQUIRED" }, seen);
+    }
 }
