@@ -198,7 +198,7 @@ namespace GallaRel
 		extern void ICalSet.AttachToInternalCalSet([System.Runtime.InteropServices.In()] System.Guid calsetGUID);
 
 		/// <summary>
-		/// Description is reachable only through an ICalSet or ICalSet2 reference, because no
+		/// Description is reachable only through an ICalSet, ICalSet2 or ICalSet3 reference, because no
 		/// public Description property is declared on the class.
 		/// </summary>
 		extern string ICalSet.Description
@@ -270,6 +270,17 @@ namespace GallaRel
 		extern void ICalSet2.AttachToInternalCalSet([System.Runtime.InteropServices.In()] System.Guid calsetGUID);
 
 		extern string ICalSet2.Description
+		{
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+			get;
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[param: System.Runtime.InteropServices.In()]
+			[param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+			set;
+		}
+
+		extern string ICalSet3.Description
 		{
 			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]

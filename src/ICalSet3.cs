@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace GallaRel
 {
     /// <summary>
-    /// Redeclares every ICalSet2 member except the Description property; in the vtable this
-    /// interface is therefore missing that slot, so the order shown is the binding contract.
+    /// Redeclares every ICalSet2 member in its vtable order, so the order shown is the binding
+    /// contract.
     /// </summary>
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -20,6 +20,18 @@ namespace GallaRel
         [DispId(1610743808)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void AttachToInternalCalSet([In()] System.Guid calsetGUID);
+        [DispId(1)]
+        new string Description
+        {
+            [DispId(1)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(1)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In(), MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
