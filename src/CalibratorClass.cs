@@ -190,6 +190,7 @@ namespace GallaRel
 		/// the interface.
 		/// </summary>
 		extern NADirection ICalibrator3.AcquisitionDirection { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		extern NADirection ICalibrator4.AcquisitionDirection { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void ICalibrator3.CalculateErrorCoefficients();
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -200,11 +201,13 @@ namespace GallaRel
 		[return: MarshalAs(UnmanagedType.BStr)]
 		extern string ICalibrator3.GetECALModuleInfo(NAECALModule ecalModule);
 		extern bool ICalibrator3.Simultaneous2PortAcquisition { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		extern bool ICalibrator4.Simultaneous2PortAcquisition { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void ICalibrator3.AcquireCalConfidenceCheckECAL([In][MarshalAs(UnmanagedType.BStr)] string strParameter, NAECALModule ecalModule = NAECALModule.naECALModule_A);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void ICalibrator3.DoneCalConfidenceCheckECAL();
 		extern bool ICalibrator3.ECALIsolation { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		extern bool ICalibrator4.ECALIsolation { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void ICalibrator3.SaveCalSets();
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -213,6 +216,7 @@ namespace GallaRel
 		/// This indexer takes a module and returns a bool; it is get-only.
 		/// </summary>
 		extern bool ICalibrator3.this[NAECALModule ecalModule] { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		extern bool ICalibrator4.this[NAECALModule ecalModule] { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[TypeLibFunc((short)1)]
 		extern void ICalibrator3.Init(int lChannelNum);
@@ -221,6 +225,7 @@ namespace GallaRel
 		/// class.
 		/// </summary>
 		extern bool ICalibrator3.OrientECALModule { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		extern bool ICalibrator4.OrientECALModule { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		extern object ICalibrator2.getErrorTerm(NAErrorTerm ETerm, int ReceivePort, int SourcePort);

@@ -1,9 +1,8 @@
 namespace GallaRel{
 	
 	/// <summary>
-	/// COM import of a dual-capable dispatch interface; the type lib flag value marks it for
-	/// late-bound dispatch, so members are called by DispId rather than vtable slot and the DispIds
-	/// must match the server's type library exactly.
+	/// COM import of a dual interface; members are called by vtable slot in declaration order,
+	/// and the DispIds must match the server's type library exactly.
 	/// </summary>
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((global::System.Int16)4160)]
 	[global::System.Runtime.InteropServices.GuidAttribute("4DA9B0DC-BEAB-4451-BE49-FEF73C2231F0")]
@@ -52,10 +51,9 @@ namespace GallaRel{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void AcquireCalStandard([global::System.Runtime.InteropServices.InAttribute()] GallaRel.NACalClass enumClass, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OptionalAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute((global::System.Int16)1)] short standardNumber);
 
-		/// <summary>
-		/// DispId 7 is skipped between AcquireCalStandard and this member; numbering follows the
-		/// server, so gaps must not be closed up.
-		/// </summary>
+		[global::System.Runtime.InteropServices.DispIdAttribute(7)]
+		GallaRel.NADirection AcquisitionDirection { [global::System.Runtime.InteropServices.DispIdAttribute(7)] get; [global::System.Runtime.InteropServices.DispIdAttribute(7)] [param: global::System.Runtime.InteropServices.InAttribute()] set; }
+
 		[global::System.Runtime.InteropServices.DispIdAttribute(8)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void CalculateErrorCoefficients();
@@ -77,9 +75,9 @@ namespace GallaRel{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		string GetECALModuleInfo([global::System.Runtime.InteropServices.InAttribute()] GallaRel.NAECALModule ecalModule);
 
-		/// <summary>
-		/// DispId 12 is skipped; keep the numbering as declared.
-		/// </summary>
+		[global::System.Runtime.InteropServices.DispIdAttribute(12)]
+		bool Simultaneous2PortAcquisition { [global::System.Runtime.InteropServices.DispIdAttribute(12)] get; [global::System.Runtime.InteropServices.DispIdAttribute(12)] [param: global::System.Runtime.InteropServices.InAttribute()] set; }
+
 		[global::System.Runtime.InteropServices.DispIdAttribute(13)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void AcquireCalConfidenceCheckECAL([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string strParameter, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OptionalAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(GallaRel.NAECALModule.naECALModule_A)] GallaRel.NAECALModule ecalModule);
@@ -92,9 +90,9 @@ namespace GallaRel{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void DoneCalConfidenceCheckECAL();
 
-		/// <summary>
-		/// DispId 15 is skipped; keep the numbering as declared.
-		/// </summary>
+		[global::System.Runtime.InteropServices.DispIdAttribute(15)]
+		bool ECALIsolation { [global::System.Runtime.InteropServices.DispIdAttribute(15)] get; [global::System.Runtime.InteropServices.DispIdAttribute(15)] [param: global::System.Runtime.InteropServices.InAttribute()] set; }
+
 		[global::System.Runtime.InteropServices.DispIdAttribute(16)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void SaveCalSets();
@@ -106,6 +104,9 @@ namespace GallaRel{
 		[global::System.Runtime.InteropServices.DispIdAttribute(17)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void AcquireCalStandard2([global::System.Runtime.InteropServices.InAttribute()] GallaRel.NACalClass enumClass, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OptionalAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(1)] int standardPosition, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OptionalAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(GallaRel.NACalStandardSlidingState.naNotSlidingStd)] GallaRel.NACalStandardSlidingState slidingStandardState);
+
+		[global::System.Runtime.CompilerServices.IndexerName("IsECALModuleFound"), global::System.Runtime.InteropServices.DispIdAttribute(0x12)]
+		bool this[[global::System.Runtime.InteropServices.InAttribute()] GallaRel.NAECALModule ecalModule] { [global::System.Runtime.InteropServices.DispIdAttribute(0x12)] get; }
 
 		/// <summary>
 		/// DispId 999 with the type lib function flag value 1, which marks the member as
@@ -131,6 +132,9 @@ namespace GallaRel{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.CompilerServices.SpecialName()]
 		GallaRel.NAECALCharacterization get_ECALCharacterization([global::System.Runtime.InteropServices.InAttribute()] GallaRel.NAECALModule ecalModule);
+
+		[global::System.Runtime.InteropServices.DispIdAttribute(20)]
+		bool OrientECALModule { [global::System.Runtime.InteropServices.DispIdAttribute(20)] get; [global::System.Runtime.InteropServices.DispIdAttribute(20)] [param: global::System.Runtime.InteropServices.InAttribute()] set; }
 
 		/// <summary>
 		/// Setter and getter share DispId 21; the port map travels as a BSTR whose format is
