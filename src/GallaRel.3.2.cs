@@ -50,6 +50,20 @@ namespace GallaRel
     [Guid("32132F8E-8D94-417C-AB18-23E2F9FB4D94"), ComImport, TypeLibType(0x1040)]
     public interface ISourcePowerCalibrator3 : ISourcePowerCalibrator2
     {
+        [DispId(1), IndexerName("CalPower")]
+        double this[[In] int Channel, [In] int SourcePort] { [DispId(1)] get; }
+        [DispId(2)]
+        int PowerMeterGPIBAddress { [DispId(2)] get; [DispId(2)] [param: In] set; }
+        [DispId(3)]
+        int ReadingsPerPoint { [DispId(3)] get; [DispId(3)] [param: In] set; }
+        [DispId(4)]
+        PowerSensors PowerSensors { [DispId(4)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(5)]
+        bool UsePowerSensorFrequencyLimits { [DispId(5)] get; [DispId(5)] [param: In] set; }
+        [DispId(6)]
+        PowerLossSegments PowerLossSegments { [DispId(6)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(7)]
+        bool UsePowerLossSegments { [DispId(7)] get; [DispId(7)] [param: In] set; }
         [DispId(8)]
         void SetCalInfo([In] NASourcePowerCalMethod enumCalMethod, [In] int Channel, [In] int SourcePort, [In] double CalPower);
         [DispId(9)]
@@ -159,6 +173,105 @@ namespace GallaRel
     [ComImport, Guid("CF3ED153-2AD7-4A4C-B552-B16A33D44443"), DefaultMember("Start"), TypeLibType((short) 0x1040)]
     public interface ITransform2 : ITransform
     {
+        [System.Runtime.InteropServices.DispId(0)]
+        double Start
+        {
+            [System.Runtime.InteropServices.DispId(0)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.InteropServices.DispId(0)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In()]
+            set;
+        }
+        [System.Runtime.InteropServices.DispId(1)]
+        double Stop
+        {
+            [System.Runtime.InteropServices.DispId(1)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.InteropServices.DispId(1)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In()]
+            set;
+        }
+        [System.Runtime.InteropServices.DispId(2)]
+        double Center
+        {
+            [System.Runtime.InteropServices.DispId(2)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.InteropServices.DispId(2)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In()]
+            set;
+        }
+        [System.Runtime.InteropServices.DispId(3)]
+        double Span
+        {
+            [System.Runtime.InteropServices.DispId(3)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.InteropServices.DispId(3)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In()]
+            set;
+        }
+        [System.Runtime.InteropServices.DispId(4)]
+        bool State
+        {
+            [System.Runtime.InteropServices.DispId(4)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.InteropServices.DispId(4)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In()]
+            set;
+        }
+        [System.Runtime.InteropServices.DispId(5)]
+        NATransformMode Mode
+        {
+            [System.Runtime.InteropServices.DispId(5)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.InteropServices.DispId(5)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In()]
+            set;
+        }
+        [System.Runtime.InteropServices.DispId(6)]
+        float KaiserBeta
+        {
+            [System.Runtime.InteropServices.DispId(6)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.InteropServices.DispId(6)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In()]
+            set;
+        }
+        [System.Runtime.InteropServices.DispId(7)]
+        double ImpulseWidth
+        {
+            [System.Runtime.InteropServices.DispId(7)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.InteropServices.DispId(7)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In()]
+            set;
+        }
+        [System.Runtime.InteropServices.DispId(8)]
+        double StepRiseTime
+        {
+            [System.Runtime.InteropServices.DispId(8)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.InteropServices.DispId(8)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In()]
+            set;
+        }
         [DispId(9)]
         void SetFrequencyLowPass();
         [TypeLibFunc((short) 1), DispId(0x3e7)]
