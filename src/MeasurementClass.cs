@@ -133,8 +133,23 @@ namespace GallaRel
       [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
       set;
     }
+
+    extern string IMeasurement2.Name
+    {
+      [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+      set;
+    }
     
     extern string IMeasurement.Parameter
+    {
+      [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+      get;
+    }
+
+    extern string IMeasurement2.Parameter
     {
       [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
       get;
@@ -146,14 +161,31 @@ namespace GallaRel
       [param: System.Runtime.InteropServices.InAttribute()]
       set;
     }
+
+    extern NAView IMeasurement2.View
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
     
     
     extern int IMeasurement.channelNumber
     {
       get;
     }
+
+    extern int IMeasurement2.channelNumber
+    {
+      get;
+    }
     
     extern int IMeasurement.Number
+    {
+      get;
+    }
+
+    extern int IMeasurement2.Number
     {
       get;
     }
@@ -165,7 +197,21 @@ namespace GallaRel
       set;
     }
 
+    extern NADataFormat IMeasurement2.Format
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
     extern bool IMeasurement.Smoothing
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    extern bool IMeasurement2.Smoothing
     {
       get;
       [param: System.Runtime.InteropServices.InAttribute()]
@@ -179,7 +225,21 @@ namespace GallaRel
       set;
     }
 
+    extern double IMeasurement2.SmoothingAperture
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
     extern double IMeasurement.ElectricalDelay
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    extern double IMeasurement2.ElectricalDelay
     {
       get;
       [param: System.Runtime.InteropServices.InAttribute()]
@@ -192,8 +252,22 @@ namespace GallaRel
       [param: System.Runtime.InteropServices.InAttribute()]
       set;
     }
+
+    extern double IMeasurement2.PhaseOffset
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
     
     extern NAMathOperation IMeasurement.TraceMath
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    extern NAMathOperation IMeasurement2.TraceMath
     {
       get;
       [param: System.Runtime.InteropServices.InAttribute()]
@@ -221,10 +295,22 @@ namespace GallaRel
       [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
       get;
     }
+
+    extern ITransform IMeasurement2.Transform
+    {
+      [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+      get;
+    }
     
     extern void IMeasurement.Activate();
     
     extern NAWindow IMeasurement.NAWindow
+    {
+      [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+      get;
+    }
+
+    extern NAWindow IMeasurement2.NAWindow
     {
       [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
       get;
@@ -235,8 +321,21 @@ namespace GallaRel
       [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
       get;
     }
+
+    extern Trace IMeasurement2.Trace
+    {
+      [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+      get;
+    }
     
     extern NACalType IMeasurement.CalibrationType
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    extern NACalType IMeasurement2.CalibrationType
     {
       get;
       [param: System.Runtime.InteropServices.InAttribute()]
@@ -250,7 +349,20 @@ namespace GallaRel
       set;
     }
 
+    extern bool IMeasurement2.ErrorCorrection
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
     extern IMarker IMeasurement.ActiveMarker
+    {
+      [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+      get;
+    }
+
+    extern IMarker IMeasurement2.ActiveMarker
     {
       [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
       get;
@@ -264,8 +376,21 @@ namespace GallaRel
       [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
       get;
     }
+
+    extern IMarker IMeasurement2.this[[System.Runtime.InteropServices.InAttribute()] int lMarkerNumber]
+    {
+      [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+      get;
+    }
     
     extern bool IMeasurement.ReferenceMarkerState
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    extern bool IMeasurement2.ReferenceMarkerState
     {
       get;
       [param: System.Runtime.InteropServices.InAttribute()]
@@ -286,6 +411,12 @@ namespace GallaRel
       [param: System.Runtime.InteropServices.InAttribute()]
       set;
     }
+
+    extern NAMarkerFormat IMeasurement2.MarkerFormat
+    {
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
     
     extern void IMeasurement.DeleteMarker([System.Runtime.InteropServices.InAttribute()] int lMarkerNumber);
     
@@ -295,8 +426,22 @@ namespace GallaRel
       [param: System.Runtime.InteropServices.InAttribute()]
       set;
     }
+
+    extern float IMeasurement2.BandwidthTarget
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
     
     extern bool IMeasurement.BandwidthTracking
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    extern bool IMeasurement2.BandwidthTracking
     {
       get;
       [param: System.Runtime.InteropServices.InAttribute()]
@@ -311,13 +456,28 @@ namespace GallaRel
     {
       get;
     }
+
+    extern float IMeasurement2.FilterBW
+    {
+      get;
+    }
     
     extern float IMeasurement.FilterLoss
     {
       get;
     }
+
+    extern float IMeasurement2.FilterLoss
+    {
+      get;
+    }
     
     extern float IMeasurement.FilterQ
+    {
+      get;
+    }
+
+    extern float IMeasurement2.FilterQ
     {
       get;
     }
@@ -327,7 +487,18 @@ namespace GallaRel
       get;
     }
 
+    extern double IMeasurement2.FilterCF
+    {
+      get;
+    }
+
     extern IGating IMeasurement.Gating
+    {
+      [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+      get;
+    }
+
+    extern IGating IMeasurement2.Gating
     {
       [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
       get;
@@ -338,8 +509,21 @@ namespace GallaRel
       [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
       get;
     }
+
+    extern LimitTest IMeasurement2.LimitTest
+    {
+      [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+      get;
+    }
     
     extern int IMeasurement.StatisticsRange
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    extern int IMeasurement2.StatisticsRange
     {
       get;
       [param: System.Runtime.InteropServices.InAttribute()]
@@ -354,6 +538,12 @@ namespace GallaRel
       [param: System.Runtime.InteropServices.InAttribute()]
       set;
     }
+
+    extern bool IMeasurement2.ShowStatistics
+    {
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
     
     extern void IMeasurement.GetTraceStatistics(out double pp, out double mean, out double stdDeviation);
     
@@ -362,12 +552,27 @@ namespace GallaRel
       get;
     }
 
+    extern float IMeasurement2.PeakToPeak
+    {
+      get;
+    }
+
     extern float IMeasurement.mean
+    {
+      get;
+    }
+
+    extern float IMeasurement2.mean
     {
       get;
     }
     
     extern float IMeasurement.StandardDeviation
+    {
+      get;
+    }
+
+    extern float IMeasurement2.StandardDeviation
     {
       get;
     }
@@ -383,7 +588,19 @@ namespace GallaRel
       set;
     }
 
+    extern bool IMeasurement2.InterpolateCorrection
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
     extern bool IMeasurement.LimitTestFailed
+    {
+      get;
+    }
+
+    extern bool IMeasurement2.LimitTestFailed
     {
       get;
     }
@@ -400,7 +617,21 @@ namespace GallaRel
       set;
     }
 
+    extern bool IMeasurement2.Normalization
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
     extern bool IMeasurement.InterpolateNormalization
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    extern bool IMeasurement2.InterpolateNormalization
     {
       get;
       [param: System.Runtime.InteropServices.InAttribute()]
@@ -413,8 +644,20 @@ namespace GallaRel
       [param: System.Runtime.InteropServices.InAttribute()]
       set;
     }
+
+    extern double IMeasurement2.LogMagnitudeOffset
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
     
     extern int IMeasurement.LoadPort
+    {
+      get;
+    }
+
+    extern int IMeasurement2.LoadPort
     {
       get;
     }
