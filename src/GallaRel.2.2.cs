@@ -236,6 +236,20 @@ namespace GallaRel
     [ComImport()]
     public interface IMarker2 : IMarker
     {
+        [DispId(1)]
+        NAMarkerFormat Format { [DispId(1)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        
+        [DispId(2)]
+        bool Interpolated { [DispId(2)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(2)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        
+        [DispId(3)]
+        bool DeltaMarker { [DispId(3)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(3)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        
+        [DispId(4)]
+        int Number { [DispId(4)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        
+        [DispId(5)]
+        NAMarkerType Type { [DispId(5)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(5)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         
         [DispId(6)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -273,6 +287,25 @@ namespace GallaRel
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SearchNextPeak();
         
+        [DispId(15)]
+        float TargetValue { [DispId(15)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(15)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        
+        [DispId(16)]
+        float PeakThreshold { [DispId(16)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(16)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        
+        [DispId(17)]
+        float PeakExcursion { [DispId(17)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(17)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        
+        [DispId(18)]
+        NAMarkerFunction SearchFunction { [DispId(18)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(18)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        
+        [DispId(19)]
+        int UserRange { [DispId(19)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(19)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        
+        [IndexerName("UserRangeMin")]
+        [DispId(20)]
+        double this[[In] int lRangeNumber] { [DispId(20)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(20)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        
         /// <summary>
         /// Property accessors with an index argument are exposed as get_/set_ method pairs sharing
         /// one DispId. Early-bound calls use the two separate slots, getter first, as declared.
@@ -293,6 +326,12 @@ namespace GallaRel
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object get_Value([In()] NAMarkerFormat Format);
+        
+        [DispId(28)]
+        double Stimulus { [DispId(28)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(28)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        
+        [DispId(29)]
+        int BucketNumber { [DispId(29)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(29)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         
         [DispId(30)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -317,6 +356,9 @@ namespace GallaRel
         [DispId(35)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetElectricalDelay();
+        
+        [DispId(36)]
+        bool Tracking { [DispId(36)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(36)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         
         /// <summary>
         /// TypeLibFunc 1 is FRestricted. The member is kept for slot alignment even though

@@ -125,7 +125,25 @@ namespace GallaRel
             set;
         }
 
+        extern NAMarkerFormat IMarker2.Format
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
         extern bool IMarker.Interpolated
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern bool IMarker2.Interpolated
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -143,13 +161,37 @@ namespace GallaRel
             set;
         }
 
+        extern bool IMarker2.DeltaMarker
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
         extern int IMarker.Number
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
 
+        extern int IMarker2.Number
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
         extern NAMarkerType IMarker.Type
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern NAMarkerType IMarker2.Type
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -194,7 +236,25 @@ namespace GallaRel
             set;
         }
 
+        extern float IMarker2.TargetValue
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
         extern float IMarker.PeakThreshold
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern float IMarker2.PeakThreshold
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -212,7 +272,25 @@ namespace GallaRel
             set;
         }
 
+        extern float IMarker2.PeakExcursion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
         extern NAMarkerFunction IMarker.SearchFunction
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern NAMarkerFunction IMarker2.SearchFunction
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -234,11 +312,29 @@ namespace GallaRel
             set;
         }
 
+        extern int IMarker2.UserRange
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
         /// <summary>
         /// This indexer carries the same range-number argument as get_UserRangeMax and
         /// set_UserRangeMax, so both paths read and write one bound per range number.
         /// </summary>
         extern double IMarker.this[[In] int lRangeNumber]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern double IMarker2.this[[In] int lRangeNumber]
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -256,7 +352,25 @@ namespace GallaRel
             set;
         }
 
+        extern double IMarker2.Stimulus
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
         extern int IMarker.BucketNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern int IMarker2.BucketNumber
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
@@ -284,6 +398,15 @@ namespace GallaRel
         extern void IMarker.SetElectricalDelay();
 
         extern bool IMarker.Tracking
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern bool IMarker2.Tracking
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
