@@ -457,6 +457,27 @@ namespace GallaRel
     [ComImport()]
     public interface IMeasurement3 : IMeasurement2
     {
+        string Name { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        string Parameter { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        
+        NAView View { get; [param: In] set; }
+        
+        int channelNumber { get; }
+        
+        int Number { get; }
+        
+        NADataFormat Format { get; [param: In] set; }
+        
+        bool Smoothing { get; [param: In] set; }
+        
+        double SmoothingAperture { get; [param: In] set; }
+        
+        double ElectricalDelay { get; [param: In] set; }
+        
+        double PhaseOffset { get; [param: In] set; }
+        
+        NAMathOperation TraceMath { get; [param: In] set; }
         
         [DispId(12)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -483,9 +504,25 @@ namespace GallaRel
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ActivateMarker([In()] int lMarkerNumber);
         
+        ITransform Transform { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
         [DispId(19)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Activate();
+        
+        NAWindow NAWindow { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        Trace Trace { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        NACalType CalibrationType { get; [param: In] set; }
+        
+        bool ErrorCorrection { get; [param: In] set; }
+        
+        IMarker ActiveMarker { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        IMarker this[[In()] int lMarkerNumber] { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        bool ReferenceMarkerState { get; [param: In] set; }
         
         [DispId(27)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -496,9 +533,15 @@ namespace GallaRel
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void InterpolateMarkers([In()] bool bNewVal);
         
+        NAMarkerFormat MarkerFormat { [param: In] set; }
+        
         [DispId(30)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void DeleteMarker([In()] int lMarkerNumber);
+        
+        float BandwidthTarget { get; [param: In] set; }
+        
+        bool BandwidthTracking { get; [param: In] set; }
         
         [DispId(33)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -508,9 +551,31 @@ namespace GallaRel
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void GetFilterStatistics(out double centerFreq, out float bw, out float loss, out float quality);
         
+        float FilterBW { get; }
+        
+        float FilterLoss { get; }
+        
+        float FilterQ { get; }
+        
+        double FilterCF { get; }
+        
+        IGating Gating { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        LimitTest LimitTest { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        int StatisticsRange { get; [param: In] set; }
+        
+        bool ShowStatistics { [param: In] set; }
+        
         [DispId(43)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void GetTraceStatistics(out double pp, out double mean, out double stdDeviation);
+        
+        float PeakToPeak { get; }
+        
+        float mean { get; }
+        
+        float StandardDeviation { get; }
         
         [DispId(47)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -520,6 +585,10 @@ namespace GallaRel
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void DeleteAllMarkers();
         
+        bool InterpolateCorrection { get; [param: In] set; }
+        
+        bool LimitTestFailed { get; }
+        
         [DispId(51)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -528,6 +597,14 @@ namespace GallaRel
         [DispId(52)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void DataToDivisor();
+        
+        bool Normalization { get; [param: In] set; }
+        
+        bool InterpolateNormalization { get; [param: In] set; }
+        
+        double LogMagnitudeOffset { get; [param: In] set; }
+        
+        int LoadPort { get; }
         
         [DispId(999)]
         [TypeLibFunc(65)]

@@ -142,6 +142,15 @@ namespace GallaRel
       [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
       set;
     }
+
+    extern string IMeasurement3.Name
+    {
+      [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+      set;
+    }
     
     extern string IMeasurement.Parameter
     {
@@ -150,6 +159,12 @@ namespace GallaRel
     }
 
     extern string IMeasurement2.Parameter
+    {
+      [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+      get;
+    }
+
+    extern string IMeasurement3.Parameter
     {
       [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
       get;
@@ -168,6 +183,13 @@ namespace GallaRel
       [param: System.Runtime.InteropServices.InAttribute()]
       set;
     }
+
+    extern NAView IMeasurement3.View
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
     
     
     extern int IMeasurement.channelNumber
@@ -179,6 +201,11 @@ namespace GallaRel
     {
       get;
     }
+
+    extern int IMeasurement3.channelNumber
+    {
+      get;
+    }
     
     extern int IMeasurement.Number
     {
@@ -186,6 +213,11 @@ namespace GallaRel
     }
 
     extern int IMeasurement2.Number
+    {
+      get;
+    }
+
+    extern int IMeasurement3.Number
     {
       get;
     }
@@ -204,6 +236,13 @@ namespace GallaRel
       set;
     }
 
+    extern NADataFormat IMeasurement3.Format
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
     extern bool IMeasurement.Smoothing
     {
       get;
@@ -212,6 +251,13 @@ namespace GallaRel
     }
 
     extern bool IMeasurement2.Smoothing
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    extern bool IMeasurement3.Smoothing
     {
       get;
       [param: System.Runtime.InteropServices.InAttribute()]
@@ -232,6 +278,13 @@ namespace GallaRel
       set;
     }
 
+    extern double IMeasurement3.SmoothingAperture
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
     extern double IMeasurement.ElectricalDelay
     {
       get;
@@ -240,6 +293,13 @@ namespace GallaRel
     }
 
     extern double IMeasurement2.ElectricalDelay
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    extern double IMeasurement3.ElectricalDelay
     {
       get;
       [param: System.Runtime.InteropServices.InAttribute()]
@@ -259,6 +319,13 @@ namespace GallaRel
       [param: System.Runtime.InteropServices.InAttribute()]
       set;
     }
+
+    extern double IMeasurement3.PhaseOffset
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
     
     extern NAMathOperation IMeasurement.TraceMath
     {
@@ -268,6 +335,13 @@ namespace GallaRel
     }
 
     extern NAMathOperation IMeasurement2.TraceMath
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    extern NAMathOperation IMeasurement3.TraceMath
     {
       get;
       [param: System.Runtime.InteropServices.InAttribute()]
@@ -301,6 +375,12 @@ namespace GallaRel
       [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
       get;
     }
+
+    extern ITransform IMeasurement3.Transform
+    {
+      [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+      get;
+    }
     
     extern void IMeasurement.Activate();
     
@@ -311,6 +391,12 @@ namespace GallaRel
     }
 
     extern NAWindow IMeasurement2.NAWindow
+    {
+      [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+      get;
+    }
+
+    extern NAWindow IMeasurement3.NAWindow
     {
       [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
       get;
@@ -327,6 +413,12 @@ namespace GallaRel
       [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
       get;
     }
+
+    extern Trace IMeasurement3.Trace
+    {
+      [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+      get;
+    }
     
     extern NACalType IMeasurement.CalibrationType
     {
@@ -336,6 +428,13 @@ namespace GallaRel
     }
 
     extern NACalType IMeasurement2.CalibrationType
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    extern NACalType IMeasurement3.CalibrationType
     {
       get;
       [param: System.Runtime.InteropServices.InAttribute()]
@@ -356,6 +455,13 @@ namespace GallaRel
       set;
     }
 
+    extern bool IMeasurement3.ErrorCorrection
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
     extern IMarker IMeasurement.ActiveMarker
     {
       [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -363,6 +469,12 @@ namespace GallaRel
     }
 
     extern IMarker IMeasurement2.ActiveMarker
+    {
+      [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+      get;
+    }
+
+    extern IMarker IMeasurement3.ActiveMarker
     {
       [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
       get;
@@ -382,6 +494,12 @@ namespace GallaRel
       [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
       get;
     }
+
+    extern IMarker IMeasurement3.this[[System.Runtime.InteropServices.InAttribute()] int lMarkerNumber]
+    {
+      [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+      get;
+    }
     
     extern bool IMeasurement.ReferenceMarkerState
     {
@@ -391,6 +509,13 @@ namespace GallaRel
     }
 
     extern bool IMeasurement2.ReferenceMarkerState
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    extern bool IMeasurement3.ReferenceMarkerState
     {
       get;
       [param: System.Runtime.InteropServices.InAttribute()]
@@ -417,6 +542,12 @@ namespace GallaRel
       [param: System.Runtime.InteropServices.InAttribute()]
       set;
     }
+
+    extern NAMarkerFormat IMeasurement3.MarkerFormat
+    {
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
     
     extern void IMeasurement.DeleteMarker([System.Runtime.InteropServices.InAttribute()] int lMarkerNumber);
     
@@ -428,6 +559,13 @@ namespace GallaRel
     }
 
     extern float IMeasurement2.BandwidthTarget
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    extern float IMeasurement3.BandwidthTarget
     {
       get;
       [param: System.Runtime.InteropServices.InAttribute()]
@@ -447,6 +585,13 @@ namespace GallaRel
       [param: System.Runtime.InteropServices.InAttribute()]
       set;
     }
+
+    extern bool IMeasurement3.BandwidthTracking
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
     
     extern void IMeasurement.SearchFilterBandwidth();
     
@@ -461,6 +606,11 @@ namespace GallaRel
     {
       get;
     }
+
+    extern float IMeasurement3.FilterBW
+    {
+      get;
+    }
     
     extern float IMeasurement.FilterLoss
     {
@@ -471,6 +621,11 @@ namespace GallaRel
     {
       get;
     }
+
+    extern float IMeasurement3.FilterLoss
+    {
+      get;
+    }
     
     extern float IMeasurement.FilterQ
     {
@@ -478,6 +633,11 @@ namespace GallaRel
     }
 
     extern float IMeasurement2.FilterQ
+    {
+      get;
+    }
+
+    extern float IMeasurement3.FilterQ
     {
       get;
     }
@@ -492,6 +652,11 @@ namespace GallaRel
       get;
     }
 
+    extern double IMeasurement3.FilterCF
+    {
+      get;
+    }
+
     extern IGating IMeasurement.Gating
     {
       [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -499,6 +664,12 @@ namespace GallaRel
     }
 
     extern IGating IMeasurement2.Gating
+    {
+      [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+      get;
+    }
+
+    extern IGating IMeasurement3.Gating
     {
       [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
       get;
@@ -515,6 +686,12 @@ namespace GallaRel
       [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
       get;
     }
+
+    extern LimitTest IMeasurement3.LimitTest
+    {
+      [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+      get;
+    }
     
     extern int IMeasurement.StatisticsRange
     {
@@ -524,6 +701,13 @@ namespace GallaRel
     }
 
     extern int IMeasurement2.StatisticsRange
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    extern int IMeasurement3.StatisticsRange
     {
       get;
       [param: System.Runtime.InteropServices.InAttribute()]
@@ -544,6 +728,12 @@ namespace GallaRel
       [param: System.Runtime.InteropServices.InAttribute()]
       set;
     }
+
+    extern bool IMeasurement3.ShowStatistics
+    {
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
     
     extern void IMeasurement.GetTraceStatistics(out double pp, out double mean, out double stdDeviation);
     
@@ -557,12 +747,22 @@ namespace GallaRel
       get;
     }
 
+    extern float IMeasurement3.PeakToPeak
+    {
+      get;
+    }
+
     extern float IMeasurement.mean
     {
       get;
     }
 
     extern float IMeasurement2.mean
+    {
+      get;
+    }
+
+    extern float IMeasurement3.mean
     {
       get;
     }
@@ -573,6 +773,11 @@ namespace GallaRel
     }
 
     extern float IMeasurement2.StandardDeviation
+    {
+      get;
+    }
+
+    extern float IMeasurement3.StandardDeviation
     {
       get;
     }
@@ -595,12 +800,24 @@ namespace GallaRel
       set;
     }
 
+    extern bool IMeasurement3.InterpolateCorrection
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
     extern bool IMeasurement.LimitTestFailed
     {
       get;
     }
 
     extern bool IMeasurement2.LimitTestFailed
+    {
+      get;
+    }
+
+    extern bool IMeasurement3.LimitTestFailed
     {
       get;
     }
@@ -624,6 +841,13 @@ namespace GallaRel
       set;
     }
 
+    extern bool IMeasurement3.Normalization
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
     extern bool IMeasurement.InterpolateNormalization
     {
       get;
@@ -632,6 +856,13 @@ namespace GallaRel
     }
 
     extern bool IMeasurement2.InterpolateNormalization
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
+
+    extern bool IMeasurement3.InterpolateNormalization
     {
       get;
       [param: System.Runtime.InteropServices.InAttribute()]
@@ -651,6 +882,13 @@ namespace GallaRel
       [param: System.Runtime.InteropServices.InAttribute()]
       set;
     }
+
+    extern double IMeasurement3.LogMagnitudeOffset
+    {
+      get;
+      [param: System.Runtime.InteropServices.InAttribute()]
+      set;
+    }
     
     extern int IMeasurement.LoadPort
     {
@@ -658,6 +896,11 @@ namespace GallaRel
     }
 
     extern int IMeasurement2.LoadPort
+    {
+      get;
+    }
+
+    extern int IMeasurement3.LoadPort
     {
       get;
     }
