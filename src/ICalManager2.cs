@@ -35,10 +35,13 @@ namespace GallaRel
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(6)]
         new void SaveCalSets();
-        /// <summary>
-        /// DispId 7 is skipped; keep the numbering as declared, because renumbering would break
-        /// dispatch callers.
-        /// </summary>
+        [DispId(7)]
+        ICalSets CalSets
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(7)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(8)]
         [return: MarshalAs(UnmanagedType.Struct)]
