@@ -109,31 +109,12 @@ namespace GallaRel {
 		/// first handler is attached.
 		/// </summary>
 		void Init ( ){
-			System.Runtime.InteropServices.UCOMIConnectionPoint	tmp;
-			tmp = null;
-			System.Guid	tmp2;
-			byte[]	tmp3 = new byte[16];
-			tmp3[0] = (byte)154;
-			tmp3[1] = (byte)216;
-			tmp3[2] = (byte)104;
-			tmp3[3] = (byte)215;
-			tmp3[4] = (byte)21;
-			tmp3[5] = (byte)223;
-			tmp3[6] = (byte)211;
-			tmp3[7] = (byte)17;
-			tmp3[8] = (byte)180;
-			tmp3[9] = (byte)77;
-			tmp3[10] = (byte)0;
-			tmp3[11] = (byte)16;
-			tmp3[12] = (byte)131;
-			tmp3[13] = (byte)52;
-			tmp3[14] = (byte)70;
-			tmp3[15] = (byte)133;
+			System.Runtime.InteropServices.UCOMIConnectionPoint connectionPoint = null;
 			// Identifies the outgoing event interface whose connection point is looked up on the
 			// analyzer.
-			tmp2 = new System.Guid(tmp3);
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp2,out tmp);
-			m_ConnectionPoint = tmp;
+			System.Guid eventsGuid = typeof(_INetworkAnalyzerEvents).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid,out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			// Replaces any earlier list. This only happens after the last helper was removed, so
 			// no live helper is lost.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -173,17 +154,14 @@ namespace GallaRel {
 			try {
 				// This is the count before removal, taken across every event kind, not just system
 				// events.
-				int	tmp1 = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
-				int count = tmp1;
-				int	tmp4 = 0;
-				int i = tmp4;
-				if(tmp4 < tmp1 ) {
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
+				int i = 0;
+				if(i < count ) {
 					do {
-						_INetworkAnalyzerEvents_SinkHelper	tmp3 = (_INetworkAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[i];
-						_INetworkAnalyzerEvents_SinkHelper helper = tmp3;
+						_INetworkAnalyzerEvents_SinkHelper helper = (_INetworkAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[i];
 						// Delegate equality compares target and method. A separately created
 						// delegate for the same method therefore matches too.
-						if((helper.m_OnSystemEventDelegate != null && ((helper.m_OnSystemEventDelegate.Equals(h)?1:0)&255)!=0)) {
+						if(helper.m_OnSystemEventDelegate != null && helper.m_OnSystemEventDelegate.Equals(h)) {
 							// The helper leaves the list before Unadvise is called. The loop
 							// breaks right after, so the index shift caused by RemoveAt never
 							// matters.
@@ -199,7 +177,7 @@ namespace GallaRel {
 							}
 							break;
 						}
-						(i)++;
+						i++;
 					} while(i < count );
 				}
 			}finally {
@@ -231,15 +209,12 @@ namespace GallaRel {
 		public void remove_OnDisplayEvent(_INetworkAnalyzerEvents_OnDisplayEventEventHandler h ){
 			System.Threading.Monitor.Enter(this);
 			try {
-				int	tmp1 = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
-				int count = tmp1;
-				int	tmp4 = 0;
-				int i = tmp4;
-				if(tmp4 < tmp1 ) {
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
+				int i = 0;
+				if(i < count ) {
 					do {
-						_INetworkAnalyzerEvents_SinkHelper	tmp3 = (_INetworkAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[i];
-						_INetworkAnalyzerEvents_SinkHelper helper = tmp3;
-						if((helper.m_OnDisplayEventDelegate != null && ((helper.m_OnDisplayEventDelegate.Equals(h)?1:0)&255)!=0)) {
+						_INetworkAnalyzerEvents_SinkHelper helper = (_INetworkAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(helper.m_OnDisplayEventDelegate != null && helper.m_OnDisplayEventDelegate.Equals(h)) {
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if(count <= 1 ) {
@@ -249,7 +224,7 @@ namespace GallaRel {
 							}
 							break;
 						}
-						(i)++;
+						i++;
 					} while(i < count );
 				}
 			}finally {
@@ -281,15 +256,12 @@ namespace GallaRel {
 		public void remove_OnUserEvent(_INetworkAnalyzerEvents_OnUserEventEventHandler h ){
 			System.Threading.Monitor.Enter(this);
 			try {
-				int	tmp1 = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
-				int count = tmp1;
-				int	tmp4 = 0;
-				int i = tmp4;
-				if(tmp4 < tmp1 ) {
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
+				int i = 0;
+				if(i < count ) {
 					do {
-						_INetworkAnalyzerEvents_SinkHelper	tmp3 = (_INetworkAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[i];
-						_INetworkAnalyzerEvents_SinkHelper helper = tmp3;
-						if((helper.m_OnUserEventDelegate != null && ((helper.m_OnUserEventDelegate.Equals(h)?1:0)&255)!=0)) {
+						_INetworkAnalyzerEvents_SinkHelper helper = (_INetworkAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(helper.m_OnUserEventDelegate != null && helper.m_OnUserEventDelegate.Equals(h)) {
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if(count <= 1 ) {
@@ -299,7 +271,7 @@ namespace GallaRel {
 							}
 							break;
 						}
-						(i)++;
+						i++;
 					} while(i < count );
 				}
 			}finally {
@@ -331,15 +303,12 @@ namespace GallaRel {
 		public void remove_OnCalEvent(_INetworkAnalyzerEvents_OnCalEventEventHandler h ){
 			System.Threading.Monitor.Enter(this);
 			try {
-				int	tmp1 = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
-				int count = tmp1;
-				int	tmp4 = 0;
-				int i = tmp4;
-				if(tmp4 < tmp1 ) {
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
+				int i = 0;
+				if(i < count ) {
 					do {
-						_INetworkAnalyzerEvents_SinkHelper	tmp3 = (_INetworkAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[i];
-						_INetworkAnalyzerEvents_SinkHelper helper = tmp3;
-						if((helper.m_OnCalEventDelegate != null && ((helper.m_OnCalEventDelegate.Equals(h)?1:0)&255)!=0)) {
+						_INetworkAnalyzerEvents_SinkHelper helper = (_INetworkAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(helper.m_OnCalEventDelegate != null && helper.m_OnCalEventDelegate.Equals(h)) {
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if(count <= 1 ) {
@@ -349,7 +318,7 @@ namespace GallaRel {
 							}
 							break;
 						}
-						(i)++;
+						i++;
 					} while(i < count );
 				}
 			}finally {
@@ -381,15 +350,12 @@ namespace GallaRel {
 		public void remove_OnHardwareEvent(_INetworkAnalyzerEvents_OnHardwareEventEventHandler h ){
 			System.Threading.Monitor.Enter(this);
 			try {
-				int	tmp1 = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
-				int count = tmp1;
-				int	tmp4 = 0;
-				int i = tmp4;
-				if(tmp4 < tmp1 ) {
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
+				int i = 0;
+				if(i < count ) {
 					do {
-						_INetworkAnalyzerEvents_SinkHelper	tmp3 = (_INetworkAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[i];
-						_INetworkAnalyzerEvents_SinkHelper helper = tmp3;
-						if((helper.m_OnHardwareEventDelegate != null && ((helper.m_OnHardwareEventDelegate.Equals(h)?1:0)&255)!=0)) {
+						_INetworkAnalyzerEvents_SinkHelper helper = (_INetworkAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(helper.m_OnHardwareEventDelegate != null && helper.m_OnHardwareEventDelegate.Equals(h)) {
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if(count <= 1 ) {
@@ -399,7 +365,7 @@ namespace GallaRel {
 							}
 							break;
 						}
-						(i)++;
+						i++;
 					} while(i < count );
 				}
 			}finally {
@@ -431,15 +397,12 @@ namespace GallaRel {
 		public void remove_OnChannelEvent(_INetworkAnalyzerEvents_OnChannelEventEventHandler h ){
 			System.Threading.Monitor.Enter(this);
 			try {
-				int	tmp1 = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
-				int count = tmp1;
-				int	tmp4 = 0;
-				int i = tmp4;
-				if(tmp4 < tmp1 ) {
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
+				int i = 0;
+				if(i < count ) {
 					do {
-						_INetworkAnalyzerEvents_SinkHelper	tmp3 = (_INetworkAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[i];
-						_INetworkAnalyzerEvents_SinkHelper helper = tmp3;
-						if((helper.m_OnChannelEventDelegate != null && ((helper.m_OnChannelEventDelegate.Equals(h)?1:0)&255)!=0)) {
+						_INetworkAnalyzerEvents_SinkHelper helper = (_INetworkAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(helper.m_OnChannelEventDelegate != null && helper.m_OnChannelEventDelegate.Equals(h)) {
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if(count <= 1 ) {
@@ -449,7 +412,7 @@ namespace GallaRel {
 							}
 							break;
 						}
-						(i)++;
+						i++;
 					} while(i < count );
 				}
 			}finally {
@@ -481,15 +444,12 @@ namespace GallaRel {
 		public void remove_OnMeasurementEvent(_INetworkAnalyzerEvents_OnMeasurementEventEventHandler h ){
 			System.Threading.Monitor.Enter(this);
 			try {
-				int	tmp1 = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
-				int count = tmp1;
-				int	tmp4 = 0;
-				int i = tmp4;
-				if(tmp4 < tmp1 ) {
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
+				int i = 0;
+				if(i < count ) {
 					do {
-						_INetworkAnalyzerEvents_SinkHelper	tmp3 = (_INetworkAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[i];
-						_INetworkAnalyzerEvents_SinkHelper helper = tmp3;
-						if((helper.m_OnMeasurementEventDelegate != null && ((helper.m_OnMeasurementEventDelegate.Equals(h)?1:0)&255)!=0)) {
+						_INetworkAnalyzerEvents_SinkHelper helper = (_INetworkAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(helper.m_OnMeasurementEventDelegate != null && helper.m_OnMeasurementEventDelegate.Equals(h)) {
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if(count <= 1 ) {
@@ -499,7 +459,7 @@ namespace GallaRel {
 							}
 							break;
 						}
-						(i)++;
+						i++;
 					} while(i < count );
 				}
 			}finally {
@@ -531,15 +491,12 @@ namespace GallaRel {
 		public void remove_OnSCPIEvent(_INetworkAnalyzerEvents_OnSCPIEventEventHandler h ){
 			System.Threading.Monitor.Enter(this);
 			try {
-				int	tmp1 = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
-				int count = tmp1;
-				int	tmp4 = 0;
-				int i = tmp4;
-				if(tmp4 < tmp1 ) {
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
+				int i = 0;
+				if(i < count ) {
 					do {
-						_INetworkAnalyzerEvents_SinkHelper	tmp3 = (_INetworkAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[i];
-						_INetworkAnalyzerEvents_SinkHelper helper = tmp3;
-						if((helper.m_OnSCPIEventDelegate != null && ((helper.m_OnSCPIEventDelegate.Equals(h)?1:0)&255)!=0)) {
+						_INetworkAnalyzerEvents_SinkHelper helper = (_INetworkAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(helper.m_OnSCPIEventDelegate != null && helper.m_OnSCPIEventDelegate.Equals(h)) {
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if(count <= 1 ) {
@@ -549,7 +506,7 @@ namespace GallaRel {
 							}
 							break;
 						}
-						(i)++;
+						i++;
 					} while(i < count );
 				}
 			}finally {
